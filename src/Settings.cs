@@ -1,0 +1,46 @@
+#pragma warning disable CS8981, CS8632, CS0169, CS0649, CS8618, CS8625, CS0067, CS8602, CS1591
+#nullable disable
+
+namespace Shabdasagar.Properties
+{
+    internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase
+    {
+        private static readonly Settings defaultInstance = (Settings)Synchronized(new Settings());
+
+        public static Settings Default
+        {
+            get
+            {
+                return defaultInstance;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("")]
+        public string txtyourtext
+        {
+            get
+            {
+                return (string)this["txtyourtext"];
+            }
+            set
+            {
+                this["txtyourtext"] = value;
+            }
+        }
+
+        [global::System.Configuration.UserScopedSetting()]
+        [global::System.Configuration.DefaultSettingValue("")]
+        public string sdate
+        {
+            get
+            {
+                return (string)this["sdate"];
+            }
+            set
+            {
+                this["sdate"] = value;
+            }
+        }
+    }
+}
