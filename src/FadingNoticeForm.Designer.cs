@@ -1,6 +1,3 @@
-#pragma warning disable CS8981, CS8632, CS0169, CS0649, CS8618, CS8625, CS0067, CS8602, CS1591
-#nullable disable
-
 [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 public sealed class FadingNoticeForm : global::System.Windows.Forms.Form
 {

@@ -1,5 +1,4 @@
-#pragma warning disable CS8981, CS8632, CS0169, CS0649, CS8618, CS8625, CS0067, CS8602, CS1591
-#nullable disable
+#pragma warning disable CS0649 // the designer keeps components even when no component uses it
 
 [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 public sealed class ImagePickerForm : global::System.Windows.Forms.Form

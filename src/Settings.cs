@@ -1,6 +1,3 @@
-#pragma warning disable CS8981, CS8632, CS0169, CS0649, CS8618, CS8625, CS0067, CS8602, CS1591
-#nullable disable
-
 namespace Shabdasagar.Properties
 {
     internal sealed class Settings : global::System.Configuration.ApplicationSettingsBase
